@@ -1,17 +1,18 @@
 // Does the Unity player's part for the demo scene.
+using System;
 using UnityEngine;
 
-var puzzle = new DemoMemoryPuzzle { main = new MemoryMain(), cards = System.Array.ConvertAll(new int[8], i => new GameObject()) };
+var puzzle = new DemoMemoryPuzzle { main = new MemoryMain(), cards = Array.ConvertAll(new int[8], i => new GameObject()) };
 MonoBehaviour[] scripts = { puzzle, puzzle.main, new EventManager() };
 foreach (var script in scripts)
 	script.SendMessage("Start");
 string line = "";
 do {
 	Input.typed = line;
-	if (int.TryParse(line, out int card) && card is >= 0 and < 8)
+	if (uint.TryParse(line, out uint card) && card < puzzle.cards.Length)
 		puzzle.Turn(puzzle.cards[card]);
 	foreach (var script in scripts)
 		script.SendMessage("Update");
-} while (!puzzle.solved && (line = System.Console.ReadLine()) != null);
+} while (!puzzle.solved && (line = Console.ReadLine()) != null);
 if (puzzle.solved)
-	System.Console.WriteLine($"solved in {puzzle.moves} moves, {puzzle.time} s");
+	Console.WriteLine($"solved in {puzzle.moves} moves, {puzzle.time} s");
